@@ -5,6 +5,7 @@ using MasterPackager.WinUI.Commons.Dialogs;
 using MasterWrapper.AppDeployToolkit;
 using MasterWrapper.UI.Messages;
 using MasterWrapper.UI.Navigation;
+using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.Win32;
 using System.Collections.Immutable;

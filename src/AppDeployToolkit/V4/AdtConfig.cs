@@ -1,7 +1,6 @@
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using SelraTix.Commons;
-using SelraTix.Logging;
 
 using MasterWrapper.AppDeployToolkit.Models;
 

@@ -1,8 +1,6 @@
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.WinUI.Controls;
 using MasterWrapper.AppDeployToolkit;
-using MasterWrapper.Models;
-using MasterWrapper.UI.ChildWindows;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;

@@ -1,0 +1,14 @@
+namespace MasterWrapper.UI.Messages;
+
+/// <summary>
+/// Carries the executables found in an installer, to be added to the processes to close.
+/// </summary>
+internal class InstallerAddedToInstallationMessage
+{
+    public InstallerAddedToInstallationMessage(IEnumerable<string> executables)
+    {
+        Executables = executables;
+    }
+
+    public IEnumerable<string> Executables { get; }
+}

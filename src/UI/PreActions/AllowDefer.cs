@@ -1,0 +1,8 @@
+namespace MasterWrapper.UI.PreActions;
+
+internal enum AllowDefer
+{
+    DontAllow,
+    Allow,
+    AllowOnlyIfHaveRunningApps
+}
