@@ -3,6 +3,7 @@ using MasterWrapper.Snippets;
 using MasterWrapper.UI.Navigation;
 using MasterWrapper.UI.PowerShell;
 using MasterWrapper.UI.PreActions;
+using MasterWrapper.UI.TitleBar;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace MasterWrapper.UI;
@@ -25,6 +26,7 @@ internal static class ServiceRegistration
         AddProcessor<PreRepairViewModel>(services);
         AddProcessor<PreUninstallViewModel>(services);
         AddProcessor<PowerShellEditorWorkspaceViewModel>(services);
+        AddProcessor<TitleBarViewModel>(services);
         return services;
     }
 
