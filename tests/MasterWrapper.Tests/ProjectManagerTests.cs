@@ -1,5 +1,6 @@
 using MasterWrapper.AppDeployToolkit;
 using MasterWrapper.UI;
+using MasterWrapper.UI.PowerShell;
 using MasterWrapper.UI.PreActions;
 using Microsoft.UI.Xaml.Controls;
 
@@ -18,10 +19,11 @@ public class ProjectManagerTests
     {
         List<IProjectActionProcessor> processors = TestServices.Get<IEnumerable<IProjectActionProcessor>>().ToList();
 
-        Assert.Equal(4, processors.Count);
-        Assert.Same(PreInstall, processors.OfType<PreInstallViewModel>().Single());
-        Assert.Same(PreRepair, processors.OfType<PreRepairViewModel>().Single());
-        Assert.Same(PreUninstall, processors.OfType<PreUninstallViewModel>().Single());
+        Assert.Equal(processors.Count, processors.Distinct().Count());
+        Assert.Same(PreInstall, Assert.Single(processors.OfType<PreInstallViewModel>()));
+        Assert.Same(PreRepair, Assert.Single(processors.OfType<PreRepairViewModel>()));
+        Assert.Same(PreUninstall, Assert.Single(processors.OfType<PreUninstallViewModel>()));
+        Assert.Same(TestServices.Get<PowerShellEditorWorkspaceViewModel>(), Assert.Single(processors.OfType<PowerShellEditorWorkspaceViewModel>()));
     }
 
     [Fact]
