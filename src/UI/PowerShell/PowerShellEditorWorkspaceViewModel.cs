@@ -57,6 +57,7 @@ partial class PowerShellEditorWorkspaceViewModel : ObservableRecipient, IProject
         switch (args.Action)
         {
             case ProjectAction.New:
+            case ProjectAction.Open:
             {
                 this.Workspace = args.Project.Path;
                 this.Settings = GetSettings();
@@ -118,12 +119,17 @@ partial class PowerShellEditorWorkspaceViewModel : ObservableRecipient, IProject
     }
 
     /// <summary>
-    /// Files are listed by expected location even if they do not exist; versions other than V3 and
-    /// V4 yield an empty list.
+    /// Files are listed by expected location even if they do not exist; a project without a path
+    /// and versions other than V3 and V4 yield an empty list.
     /// </summary>
     private List<string> GetReferenceFiles(MasterWrapper.AppDeployToolkit.AppDeployToolkitProject project)
     {
         var referenceFiles = new List<string>();
+
+        if (this.Workspace.IsEmpty())
+        {
+            return referenceFiles;
+        }
 
         if (project.MajorVersion == MasterWrapper.AppDeployToolkit.AdtVersion.V3)
         {

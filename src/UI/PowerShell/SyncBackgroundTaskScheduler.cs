@@ -16,7 +16,7 @@ public class SyncBackgroundTaskScheduler
     {
         _tasks = new BlockingCollection<Func<Task>>();
         _cts = new CancellationTokenSource();
-        _worker = Task.Factory.StartNew(Worker, _cts.Token, TaskCreationOptions.LongRunning, TaskScheduler.Default);
+        _worker = Task.Factory.StartNew(Worker, _cts.Token, TaskCreationOptions.LongRunning, TaskScheduler.Default).Unwrap();
     }
 
     public void Schedule(Func<Task> task)
