@@ -1,7 +1,7 @@
 namespace MasterWrapper.AppDeployToolkit.Models;
 
 /// <summary>
-/// A line holding only a comment, with its indentation.
+/// A comment line, or a whole &lt;# ... #&gt; block over several lines, with its indentation.
 /// </summary>
 internal class CommentFragment : ITextFragment
 {

@@ -1,9 +1,10 @@
 namespace MasterWrapper.AppDeployToolkit.Models;
 
 /// <summary>
-/// Splits a .ps1 or .psd1 text into lines, comment lines and multi-line hashtables. A line that ends
-/// with "@{" opens a hashtable; inside it, a line starting with "}" closes it, unless it closes a
-/// script block opened on an earlier line of the table.
+/// Splits a .ps1 or .psd1 text into lines, comments (a comment line, or a whole &lt;# ... #&gt; block)
+/// and multi-line hashtables. A line that ends with "@{" opens a hashtable; inside it, a line
+/// starting with "}" closes it, unless it closes a script block opened on an earlier line of the
+/// table.
 /// </summary>
 internal class Ps1FileFragmentBuilder
 {
@@ -18,6 +19,20 @@ internal class Ps1FileFragmentBuilder
             List<ITextFragment> target = tables.Count > 0 ? tables.Peek().Table.Children : root.Children;
             string trimmed = line.Trim();
             bool isComment = trimmed.StartsWith('#');
+
+            if (trimmed.StartsWith("<#", StringComparison.Ordinal))
+            {
+                // A block comment, up to the line that ends it, is one comment.
+                int end = i;
+                while (end < lines.Length - 1 && !lines[end].Contains("#>", StringComparison.Ordinal))
+                {
+                    end++;
+                }
+                target.Add(new CommentFragment(string.Join('\n', lines[i..(end + 1)])));
+                i = end;
+                AddNewLine(target, i, lines.Length);
+                continue;
+            }
 
             if (tables.Count > 0 && !isComment && trimmed.StartsWith('}'))
             {

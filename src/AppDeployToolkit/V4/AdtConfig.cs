@@ -595,12 +595,12 @@ internal class AdtConfig : IAdtConfig
         // Encoding.UTF8 makes File.WriteAllText start the file with a byte order mark.
         File.WriteAllText(targetConfigPath, _root.Text, System.Text.Encoding.UTF8);
 
-        // Restore the assets when saving with an app.
+        // Restore the assets rewritten above when saving with an app.
         if (!saveAsTemplate)
         {
-            Assets_Logo = previousAssetsLogo;
-            Assets_LogoDark = previousAssetsLogoDark;
-            Assets_Banner = previousAssetsBanner;
+            if (previousAssetsLogo.IsNotEmpty()) Assets_Logo = previousAssetsLogo;
+            if (previousAssetsLogoDark.IsNotEmpty()) Assets_LogoDark = previousAssetsLogoDark;
+            if (previousAssetsBanner.IsNotEmpty()) Assets_Banner = previousAssetsBanner;
         }
     }
 
