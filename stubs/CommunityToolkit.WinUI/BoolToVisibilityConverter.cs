@@ -1,5 +1,5 @@
 // Stand-in for CommunityToolkit.WinUI.Converters.BoolToVisibilityConverter (the CommunityToolkit.WinUI
-// packages are not served): true shows, anything else collapses.
+// packages are not served): true gives TrueValue (shown), anything else FalseValue (collapsed).
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Data;
 
@@ -7,9 +7,13 @@ namespace CommunityToolkit.WinUI.Converters;
 
 public class BoolToVisibilityConverter : IValueConverter
 {
+    public Visibility TrueValue { get; set; } = Visibility.Visible;
+
+    public Visibility FalseValue { get; set; } = Visibility.Collapsed;
+
     public object Convert(object value, Type targetType, object parameter, string language)
-        => value is true ? Visibility.Visible : Visibility.Collapsed;
+        => value is true ? TrueValue : FalseValue;
 
     public object ConvertBack(object value, Type targetType, object parameter, string language)
-        => value is Visibility.Visible;
+        => Equals(value, TrueValue);
 }
