@@ -13,8 +13,6 @@ namespace MasterWrapper.UI;
 /// </summary>
 internal abstract partial class AbstractAppDeployToolkitViewModel : ObservableRecipient, IProjectActionProcessor
 {
-    private static readonly Version V41 = new(4, 1);
-
     [ObservableProperty]
     private bool _isV3Project;
 
@@ -38,7 +36,8 @@ internal abstract partial class AbstractAppDeployToolkitViewModel : ObservableRe
                 {
                     AppDeployToolkitProject project = args.Project!;
                     IsV3Project = project.MajorVersion == AdtVersion.V3;
-                    IsV41Project = project.MajorVersion == AdtVersion.V4 && project.Version >= V41;
+                    // The script model holds $adtSession's variables for 4.1 and later only.
+                    IsV41Project = project.DeployApplicationPs1File.SessionVariables is not null;
                     IsEditable = EvaluateIfEditable(project);
                     DoReset();
                     if (IsEditable)
