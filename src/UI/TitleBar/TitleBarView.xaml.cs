@@ -20,9 +20,9 @@ public sealed partial class TitleBarView : UserControl
     public string WindowTitle => "MasterWrapper";
 
     /// <summary>
-    /// The program ships no icon file, so the window keeps the default icon.
+    /// The program's icon, a blank placeholder shipped beside it.
     /// </summary>
-    public string? WindowIcon => null;
+    public string WindowIcon => Path.Combine(AppContext.BaseDirectory, "Assets", "MasterWrapper.ico");
 
     internal TitleBarViewModel ViewModel => Ioc.Default.GetRequiredService<TitleBarViewModel>();
 
