@@ -237,10 +237,13 @@ internal class AppDeployToolkitProjectManager :
             ContentDialogResult result = await _dialogManager.ShowDialogAsync("Unsaved changes", "Do you want to save your changes?", "Save", "No", "Cancel");
             if (result == ContentDialogResult.Primary)
             {
-                // When the project is a draft, Save opens SaveAs, and a cancelled folder pick
-                // still lets nextAction run afterwards.
+                // When the project is a draft, Save opens SaveAs; a cancelled folder pick or a
+                // refused folder leaves the project modified, and nextAction does not run.
                 await Save();
-                nextAction.Invoke();
+                if (!_modified)
+                {
+                    nextAction.Invoke();
+                }
             }
             else if (result == ContentDialogResult.Secondary)
             {
@@ -255,7 +258,7 @@ internal class AppDeployToolkitProjectManager :
 
     /// <summary>
     /// Escapes the folder so its backslashes and dots match literally, then appends "$" for an
-    /// exact rule or "\\.*" for a subtree rule; matching ignores case.
+    /// exact rule or "(?:\\|$).*" for a subtree rule; matching ignores case.
     /// </summary>
     private static Regex CreateRegexForNotAllowedDirectories(string folderPath, bool exact)
     {
@@ -267,9 +270,9 @@ internal class AppDeployToolkitProjectManager :
         }
         else
         {
-            // Adds an escaped backslash plus ".*", so "C:\Windows" blocks "C:\Windows\x" while
-            // "C:\WindowsApps" still passes.
-            pattern += @"\\.*";
+            // Adds an escaped backslash or the end, plus ".*", so "C:\Windows" blocks itself and
+            // "C:\Windows\x" while "C:\WindowsApps" still passes.
+            pattern += @"(?:\\|$).*";
         }
 
         return new Regex(pattern, RegexOptions.IgnoreCase);
@@ -360,7 +363,10 @@ internal class AppDeployToolkitProjectManager :
             if (result == ContentDialogResult.Primary)
             {
                 await Save();
-                await nextAction.Invoke();
+                if (!_modified)
+                {
+                    await nextAction.Invoke();
+                }
             }
             else if (result == ContentDialogResult.Secondary)
             {
@@ -390,13 +396,13 @@ internal class AppDeployToolkitProjectManager :
             {
                 string message;
                 string storedSource = notAllowedDirectory.ToString();
-                // Subtree rules end in ".*"; stripping those two characters and unescaping leaves
-                // the trailing escaped backslash, so the folder shown ends with a separator.
+                // Subtree rules end in "(?:\\|$).*"; stripping it and unescaping leaves the
+                // folder, shown with a trailing separator.
                 if (storedSource.EndsWith(@".*"))
                 {
                     string escapedString;
                     string storesSource = storedSource;
-                    escapedString = Regex.Unescape(storesSource[..^@".*".Length]);
+                    escapedString = Regex.Unescape(storesSource[..^@"(?:\\|$).*".Length]) + @"\";
 
                     message = $"It is not allowed to save the project under \"{escapedString}\" or any of its subfolders.";
                 }

@@ -1,9 +1,9 @@
 // Stand-in for Windows PowerShell running PowerShell Editor Services (not served by any registry).
-// Takes the arguments PowerShellEditorServices.Start gives, writes session.json to the
-// -SessionDetailsPath named in them, serves the language-service pipe named there with
-// Content-Length framing, and answers each JSON-RPC request with its id and an echo of its method
-// and params. Ends when the pipe closes or on the "exit" notification. The Start-EditorServices.ps1
-// named in -Command is ignored.
+// Takes the arguments PowerShellEditorServices.Start gives, refuses a parameter left without its
+// value as PowerShell does, writes session.json to the -SessionDetailsPath named in them, serves
+// the language-service pipe named there with Content-Length framing, and answers each JSON-RPC
+// request with its id and an echo of its method and params. Ends when the pipe closes or on the
+// "exit" notification. The Start-EditorServices.ps1 named in -Command is ignored.
 using System.IO.Pipes;
 using System.Text;
 using System.Text.Json;
@@ -17,7 +17,18 @@ internal static class Program
     {
         // The -Command text arrives as one argument; its values are single-quoted, with embedded
         // quotes doubled.
-        Match match = Regex.Match(string.Join(" ", args), @"-SessionDetailsPath '((?:[^']|'')*)'");
+        string command = string.Join(" ", args.SkipWhile(arg => arg != "-Command").Skip(1));
+
+        // Each parameter it gives Start-EditorServices.ps1 takes a value: like PowerShell, refuse
+        // one that is followed straight by the next parameter.
+        Match missing = Regex.Match(command, @"-(\w+) +-\w");
+        if (missing.Success)
+        {
+            Console.Error.WriteLine($"Missing an argument for parameter '{missing.Groups[1].Value}'.");
+            return 1;
+        }
+
+        Match match = Regex.Match(command, @"-SessionDetailsPath '((?:[^']|'')*)'");
         if (!match.Success)
         {
             Console.Error.WriteLine("-SessionDetailsPath is missing.");

@@ -190,6 +190,7 @@ public class AdtConfigTests
         config.UI_FluentAccentColor = "0xFF0078D7";
         config.Toolkit_RequireAdmin = true;
         config.MSI_MutexWaitTime = 300;
+        config.UI_BalloonTitle = "O'Brien's IT'";
         string target = TestPackages.NewDirectory();
         config.Save(target, saveAsTemplate: false);
 
@@ -225,6 +226,8 @@ public class AdtConfigTests
     }
 
     UI = @{
+        BalloonTitle = 'O''Brien''s IT'''
+
         FluentAccentColor = 0xFF0078D7
 
         ## Specify the language override.
@@ -239,6 +242,7 @@ public class AdtConfigTests
         Assert.Null(saved.Toolkit_CompanyName);
         Assert.Equal("de", saved.InstallationUI_LanguageOverride);
         Assert.Equal(300, saved.MSI_MutexWaitTime);
+        Assert.Equal("O'Brien's IT'", saved.UI_BalloonTitle);
     }
 
     [Theory]

@@ -147,6 +147,27 @@ public class ProjectManagerTests
         Assert.Equal(closed ? 0 : 5, PreInstall.DeferTimes);
     }
 
+    /// <summary>
+    /// Saving a draft goes through Save As: with the folder pick cancelled nothing is saved, so the
+    /// draft stays open with its changes, whether a close or an open asked.
+    /// </summary>
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public async Task CloseOrOpen_OfAModifiedDraft_SaveWithNoFolderPicked_KeepsTheDraft(bool open)
+    {
+        await _manager.New(TestPackages.V40());
+        AppDeployToolkitProject draft = _manager.GetProject()!;
+        PreInstall.DeferTimes = 5;
+        _dialogs.Answers.Enqueue(ContentDialogResult.Primary);
+
+        await (open ? _manager.Open(TestPackages.V3()) : _manager.Close());
+
+        Assert.Same(draft, _manager.GetProject());
+        Assert.True(_manager.IsModified());
+        Assert.Equal(5, PreInstall.DeferTimes);
+    }
+
     [Fact]
     public async Task Open_OfAFolderThatIsNoPackage_ShowsInvalidProject()
     {

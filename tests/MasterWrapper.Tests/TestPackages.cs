@@ -34,7 +34,7 @@ internal static class TestPackages
         return path;
     }
 
-    private static string V4(string? dir, string version, string script)
+    public static string V4(string? dir, string version, string script)
     {
         dir ??= NewDirectory();
         Write(dir, "PSAppDeployToolkit/PSAppDeployToolkit.psd1", $"@{{\n    RootModule = 'PSAppDeployToolkit.psm1'\n    ModuleVersion = '{version}'\n}}\n");

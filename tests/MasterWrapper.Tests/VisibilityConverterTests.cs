@@ -11,20 +11,21 @@ public class VisibilityConverterTests
 
     /// <summary>
     /// With the bound value true: nothing shows without a package; the close-list fields show for
-    /// the major version their parameter names; minimizing shows up to 4.0.
+    /// the major version their parameter names; minimizing shows up to 4.0, and not from 4.1 on.
     /// </summary>
     [Theory]
     [InlineData(null, Hidden, Hidden, Hidden)]
     [InlineData("V3", Shown, Hidden, Shown)]
     [InlineData("V4.0", Hidden, Shown, Shown)]
     [InlineData("V4.1", Hidden, Shown, Hidden)]
+    [InlineData("V5.0", Hidden, Shown, Hidden)]
     public async Task Converters_AnswerPerVersion(string? version, Visibility processesV3, Visibility processesV4, Visibility minimize)
     {
         TestServices.Start();
         var manager = TestServices.Get<IAppDeployToolkitProjectManager>();
         if (version != null)
         {
-            await manager.Open(version switch { "V3" => TestPackages.V3(), "V4.0" => TestPackages.V40(), _ => TestPackages.V41() });
+            await manager.Open(version switch { "V3" => TestPackages.V3(), "V4.0" => TestPackages.V40(), "V5.0" => TestPackages.V4(null, "5.0.0", TestPackages.V41Script), _ => TestPackages.V41() });
         }
         var processes = new ProcessesToCloseVisibilityConverter();
         var minimizeWindows = new MinimizeWindowsVisibilityConverter();

@@ -787,9 +787,9 @@ internal class AdtConfig : IAdtConfig
             return null;
         }
 
-        // Stored values keep their psd1 quoting, so "'C:\Temp'" is returned as C:\Temp. Only
-        // single quotes at either end are stripped.
-        return value.Trim('\'');
+        // Stored values keep their psd1 quoting, so "'C:\Temp'" is returned as C:\Temp and
+        // "'O''Brien'" as O'Brien. Only single-quoted text is unquoted.
+        return value.StartsWith('\'') ? ScriptLines.Unquote(value) : value;
     }
 
     private void SetStringValue(string? value, [CallerMemberName] string? option = null)
@@ -801,9 +801,9 @@ internal class AdtConfig : IAdtConfig
         }
         else
         {
-            // Wraps the value in single quotes, so an empty string is written as '' and not as
-            // $null.
-            valueFormatted = $"'{value}'";
+            // Wraps the value in single quotes, doubling any inside, so an empty string is
+            // written as '' and not as $null.
+            valueFormatted = ScriptLines.Quote(value);
         }
         SetValue(valueFormatted, option);
     }

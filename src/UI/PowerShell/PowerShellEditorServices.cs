@@ -112,14 +112,14 @@ internal class PowerShellEditorServices : IDisposable
             + "-HostProfileId 'MwPsEditorServicesHost' "
             + $"-HostVersion '{toolVersion}' "
             + $"-BundledModulesPath '{EscapeSingleQuotes(PowershellLspServerPath)}' "
-            + $"-AdditionalModules {CollectAdditionalModules(projectDirectory)} "
+            + $"-AdditionalModules @({CollectAdditionalModules(projectDirectory)}) "
             + "-LogLevel 'Normal' "
             + $"-LogPath '{EscapeSingleQuotes(Path.Combine(sessionTempDir, "logs"))}' "
             + $"-SessionDetailsPath '{EscapeSingleQuotes(sessionDetailsFile)}' "
             + "-FeatureFlags @() "
             + "\"";
 
-        Process process;
+        Process? process = null;
 
         try
         {
@@ -141,6 +141,8 @@ internal class PowerShellEditorServices : IDisposable
         }
         catch (Exception e)
         {
+            process?.Dispose();
+            CleanupTempDirectories(sessionTempDir);
             throw new PowershellLanguageServerException(
                 "Failed to create Powershell LSP server: process startup error. "
                     + $"Process startup command '{powerShellPath} {exeArgs}'",
@@ -264,13 +266,15 @@ internal class PowerShellEditorServices : IDisposable
             {
                 namedPipeClientStream.Connect(5000);
             }
-            catch
+            catch (Exception e)
             {
+                namedPipeClientStream.Dispose();
                 TerminateProcess(process);
                 CleanupTempDirectories(sessionTempDir, psesSessionTempDir);
                 throw new PowershellLanguageServerException(
                     $"Failed to create Powershell LSP server: failed to connect to named pipe with name {pipeName}. "
-                        + $"Process startup command '{powerShellPath} {exeArgs}'"
+                        + $"Process startup command '{powerShellPath} {exeArgs}'",
+                    e
                 );
             }
 
@@ -316,8 +320,8 @@ internal class PowerShellEditorServices : IDisposable
     }
 
     /// <summary>
-    /// Returns a comma-separated list of quoted paths for -AdditionalModules, or an empty string
-    /// when the script is absent.
+    /// Returns a comma-separated list of quoted paths for the -AdditionalModules array, or an
+    /// empty string, which gives an empty array, when the script is absent.
     /// </summary>
     private static string CollectAdditionalModules(string projectDirectory)
     {

@@ -188,7 +188,7 @@ internal partial class BasePreActionViewModel : AbstractAppDeployToolkitViewMode
                     {
                         ProcessesToClose = process;
                     }
-                    else if (!ProcessesToClose.Contains(process))
+                    else if (!ProcessesToClose.Split(',').Contains(process))
                     {
                         ProcessesToClose = $"{ProcessesToClose},{process}";
                     }

@@ -16,9 +16,7 @@ internal class MinimizeWindowsVisibilityConverter : IValueConverter
     {
         var project = Ioc.Default.GetService<IAppDeployToolkitProjectManager>().GetProject();
         if (project == null) return BoolToVisibilityConverter.Convert(false, targetType, parameter, language);
-        // This check is on the minor number, so a version such as 5.0 fails it and the bound value
-        // is used.
-        if (project.Version.Major >= 4 && project.Version.Minor >= 1)
+        if (project.Version >= new Version(4, 1))
             return BoolToVisibilityConverter.Convert(false, targetType, parameter, language);
         return BoolToVisibilityConverter.Convert(value, targetType, parameter, language);
     }

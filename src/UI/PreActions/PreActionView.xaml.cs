@@ -55,6 +55,12 @@ namespace MasterWrapper.UI.PreActions
         {
             var expander = (SettingsExpander)sender;
 
+            // Without a view model the editable state is unknown, so the expander stays as it is.
+            if (ViewModel == null)
+            {
+                return;
+            }
+
             if(expander.IsEnabled == true && ViewModel.IsEditable == false)
             {
                 expander.IsExpanded = false;
