@@ -15,7 +15,7 @@ internal class PowerShellEditorServices : IDisposable
 {
     public delegate void PSESMessageReceivedHandler(string message);
 
-    public delegate void PSESSTerminatedHandler(bool fromOutside);
+    public delegate void PSESTerminatedHandler(bool fromOutside);
 
     /// <summary>
     /// Shared parent for every session folder; each Start adds its own uniquely named subfolder
@@ -59,7 +59,7 @@ internal class PowerShellEditorServices : IDisposable
 
     public event PSESMessageReceivedHandler? MessageReceived;
 
-    public event PSESSTerminatedHandler? Terminated;
+    public event PSESTerminatedHandler? Terminated;
 
     /// <summary>
     /// Blocks the calling thread for up to about 30 seconds while waiting for session.json, plus up
@@ -150,7 +150,7 @@ internal class PowerShellEditorServices : IDisposable
             );
         }
 
-        // Wait for powerhell process to create session.json file
+        // Wait for the PowerShell process to create the session.json file
         string psesSessionTempDir = Path.Combine(Path.GetTempPath(), $"PSES-{process.Id}");
 
         var timer = new Stopwatch();
@@ -303,15 +303,15 @@ internal class PowerShellEditorServices : IDisposable
     {
         // leaveOpen keeps the pipe usable after these writers are disposed at the end of the
         // method.
-        using var csharpWriter = new BinaryWriter(_namedPipeClientStream, Encoding.ASCII, true);
-        using var csharpWriter2 = new BinaryWriter(_namedPipeClientStream, Encoding.UTF8, true);
+        using var headerWriter = new BinaryWriter(_namedPipeClientStream, Encoding.ASCII, true);
+        using var bodyWriter = new BinaryWriter(_namedPipeClientStream, Encoding.UTF8, true);
 
         byte[] data = Encoding.UTF8.GetBytes(message);
         string headerString = $"Content-Length: {data.Length}\r\n\r\n";
         byte[] header = Encoding.ASCII.GetBytes(headerString);
 
-        csharpWriter.Write(header);
-        csharpWriter2.Write(data);
+        headerWriter.Write(header);
+        bodyWriter.Write(data);
     }
 
     public void Dispose()
@@ -333,7 +333,7 @@ internal class PowerShellEditorServices : IDisposable
             modules.Add($"'{EscapeSingleQuotes(loadScriptMetadata)}'");
         }
 
-        return string.Join(",", modules) ?? "";
+        return string.Join(",", modules);
     }
 
     private static string EscapeSingleQuotes(string value)
@@ -403,12 +403,12 @@ internal class PowerShellEditorServices : IDisposable
         Task.Run(
             () =>
             {
-                using var csharpReader = new BinaryReader(
+                using var headerReader = new BinaryReader(
                     _namedPipeClientStream,
                     Encoding.ASCII,
                     leaveOpen: true
                 );
-                using var csharpReader2 = new BinaryReader(
+                using var bodyReader = new BinaryReader(
                     _namedPipeClientStream,
                     Encoding.UTF8,
                     leaveOpen: true
@@ -430,7 +430,7 @@ internal class PowerShellEditorServices : IDisposable
 
                     // Reads the header one byte at a time so nothing of the following body is
                     // buffered and lost.
-                    while ((result = csharpReader.Read()) != -1)
+                    while ((result = headerReader.Read()) != -1)
                     {
                         char ch = (char)result;
 
@@ -480,7 +480,7 @@ internal class PowerShellEditorServices : IDisposable
                         int remainingMessageSize = messageSize - messageRead;
                         int toRead =
                             bufferSize > remainingMessageSize ? remainingMessageSize : bufferSize;
-                        byte[] buffer = csharpReader2.ReadBytes(toRead);
+                        byte[] buffer = bodyReader.ReadBytes(toRead);
                         messageBuffer.Write(buffer, 0, buffer.Length);
 
                         messageRead += bufferSize;
