@@ -443,12 +443,12 @@ internal class AdtConfig : IAdtConfig
     public bool IsToolkitOptionPresent(string option)
     {
         // The option is a property name, not a psd1 key. An unmapped name reports false.
-        if (!ToPsd1Mapping.TryGetValue(option, out string? ps1Key))
+        if (!ToPsd1Mapping.TryGetValue(option, out string? psd1Key))
         {
             return false;
         }
 
-        return _valuesByName.ContainsKey(ps1Key);
+        return _valuesByName.ContainsKey(psd1Key);
     }
 
     /// <inheritdoc/>
@@ -493,18 +493,18 @@ internal class AdtConfig : IAdtConfig
         {
             // Written relative to the Config folder, so "..\Assets\AppIcon.png" points at the
             // Assets folder beside Config in the target directory.
-            Assets_Logo = $@"..\Assets\AppIcon.png";
+            Assets_Logo = @"..\Assets\AppIcon.png";
         }
         if (Assets_LogoDark.IsNotEmpty())
         {
-            Assets_LogoDark = $@"..\Assets\AppIconDark.png";
+            Assets_LogoDark = @"..\Assets\AppIconDark.png";
         }
         if (Assets_Banner.IsNotEmpty())
         {
-            Assets_Banner = $@"..\Assets\Banner.Classic.png";
+            Assets_Banner = @"..\Assets\Banner.Classic.png";
         }
 
-        // Build an parent-children tree of the new config.
+        // Build a parent-children tree of the new config.
         Dictionary<string, HashTable> childrenByName = new();
         var root = new HashTable(_root.Depth);
         root.Children.Add(new TextFragment("@{"));
@@ -631,18 +631,18 @@ internal class AdtConfig : IAdtConfig
             }
 
             AdtConfigEntry thisEntry = entry.Value;
-            if (config._valuesByName.TryGetValue(entry.Key, out AdtConfigEntry? thisBaseEntry))
+            if (config._valuesByName.TryGetValue(entry.Key, out AdtConfigEntry? baseEntry))
             {
                 // If the value is equal, no need to repeat it.
-                if (string.Equals(thisEntry.Value, thisBaseEntry.Value))
+                if (string.Equals(thisEntry.Value, baseEntry.Value))
                 {
                     _valuesByName.Remove(entry.Key);
                 }
 
                 // If it's missing but we can bring it, lets do so.
-                else if (thisEntry.Comment.IsEmpty() && thisBaseEntry.Comment.IsNotEmpty())
+                else if (thisEntry.Comment.IsEmpty() && baseEntry.Comment.IsNotEmpty())
                 {
-                    thisEntry.Comment = thisBaseEntry.Comment;
+                    thisEntry.Comment = baseEntry.Comment;
                 }
             }
 
@@ -744,22 +744,22 @@ internal class AdtConfig : IAdtConfig
     {
         string key = string.Empty;
         string value = string.Empty;
-        bool isKey = false;
-        foreach (char keyCharacter in keyValue)
+        bool isValue = false;
+        foreach (char character in keyValue)
         {
-            if (!isKey && keyCharacter == '=')
+            if (!isValue && character == '=')
             {
-                isKey = true;
+                isValue = true;
                 continue;
             }
 
-            if (isKey)
+            if (isValue)
             {
-                value += keyCharacter;
+                value += character;
             }
             else
             {
-                key += keyCharacter;
+                key += character;
             }
         }
 
@@ -813,13 +813,13 @@ internal class AdtConfig : IAdtConfig
         string valueFormatted;
         // Unlike SetStringValue, an empty value is written as $null. Any other value goes in raw,
         // so the text must already be valid psd1 syntax.
-        if (value is null || string.IsNullOrEmpty(value))
+        if (string.IsNullOrEmpty(value))
         {
             valueFormatted = "$null";
         }
         else
         {
-            valueFormatted = $"{value}";
+            valueFormatted = value;
         }
         SetValue(valueFormatted, option);
     }
@@ -869,12 +869,12 @@ internal class AdtConfig : IAdtConfig
 
     private string? GetValue(string? option)
     {
-        if (!ToPsd1Mapping.TryGetValue(option!, out string? ps1Key))
+        if (!ToPsd1Mapping.TryGetValue(option!, out string? psd1Key))
         {
             return null;
         }
 
-        if (!_valuesByName.TryGetValue(ps1Key, out AdtConfigEntry? value))
+        if (!_valuesByName.TryGetValue(psd1Key, out AdtConfigEntry? value))
         {
             return null;
         }
@@ -884,12 +884,12 @@ internal class AdtConfig : IAdtConfig
 
     private void SetValue(string? value, [CallerMemberName] string? option = null)
     {
-        if (!ToPsd1Mapping.TryGetValue(option!, out string? ps1Key))
+        if (!ToPsd1Mapping.TryGetValue(option!, out string? psd1Key))
         {
             return;
         }
 
-        if (_valuesByName.TryGetValue(ps1Key, out AdtConfigEntry? entry))
+        if (_valuesByName.TryGetValue(psd1Key, out AdtConfigEntry? entry))
         {
             // Updating in place keeps the comment attached to an existing entry.
             entry.Value = value!;
@@ -898,7 +898,7 @@ internal class AdtConfig : IAdtConfig
 
         // A new entry has no comment, and Save writes it into its section in sorted key order.
         entry = new AdtConfigEntry(value!);
-        _valuesByName.Add(ps1Key, entry);
+        _valuesByName.Add(psd1Key, entry);
     }
 
     private string? GetAssetValue([CallerMemberName] string? option = null)
