@@ -262,8 +262,7 @@ internal class AppDeployToolkitProjectManager :
     /// </summary>
     private static Regex CreateRegexForNotAllowedDirectories(string folderPath, bool exact)
     {
-        string pattern = folderPath;
-        pattern = Regex.Escape(pattern);
+        string pattern = Regex.Escape(folderPath);
         if (exact)
         {
             pattern += "$";
@@ -296,9 +295,9 @@ internal class AppDeployToolkitProjectManager :
     /// Runs only synchronous processors, ordered by Order, and stops at the first one that sets
     /// Handled; async processors are skipped here because their Process throws.
     /// </summary>
-    private void Process(ProjectAction state)
+    private void Process(ProjectAction action)
     {
-        var args = new ProjectActionProcessorArgs(state, _project);
+        var args = new ProjectActionProcessorArgs(action, _project);
         foreach (IProjectActionProcessor processor in Ioc.Default.GetServices<IProjectActionProcessor>().Where(p => p is not IAsyncProjectActionProcessor).OrderBy(p => p.Order(args)))
         {
             processor.Process(args);
@@ -312,10 +311,10 @@ internal class AppDeployToolkitProjectManager :
     /// <summary>
     /// Runs every processor in Order, awaiting async ones, and stops once one sets Handled.
     /// </summary>
-    private async Task ProcessAsync(ProjectAction state)
+    private async Task ProcessAsync(ProjectAction action)
     {
-        var args = new ProjectActionProcessorArgs(state, _project);
-        IOrderedEnumerable<IProjectActionProcessor> processors = Ioc.Default.GetServices<IProjectActionProcessor>().OrderBy(pla => pla.Order(args));
+        var args = new ProjectActionProcessorArgs(action, _project);
+        IOrderedEnumerable<IProjectActionProcessor> processors = Ioc.Default.GetServices<IProjectActionProcessor>().OrderBy(p => p.Order(args));
         foreach (IProjectActionProcessor processor in processors)
         {
 
@@ -400,11 +399,9 @@ internal class AppDeployToolkitProjectManager :
                 // folder, shown with a trailing separator.
                 if (storedSource.EndsWith(@".*"))
                 {
-                    string escapedString;
-                    string storesSource = storedSource;
-                    escapedString = Regex.Unescape(storesSource[..^@"(?:\\|$).*".Length]) + @"\";
+                    string folder = Regex.Unescape(storedSource[..^@"(?:\\|$).*".Length]) + @"\";
 
-                    message = $"It is not allowed to save the project under \"{escapedString}\" or any of its subfolders.";
+                    message = $"It is not allowed to save the project under \"{folder}\" or any of its subfolders.";
                 }
                 else
                 {
