@@ -1,6 +1,8 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Messaging;
 using SelraTix.Commons;
+using MasterWrapper.AppDeployToolkit;
+using MasterWrapper.Snippets;
 using MasterWrapper.UI.ScriptExplorer;
 using MasterWrapper.UI.Settings;
 
@@ -11,7 +13,7 @@ partial class PowerShellEditorWorkspaceViewModel : ObservableRecipient, IProject
     /// <summary>
     /// Receives the injected instance in the constructor.
     /// </summary>
-    readonly MasterWrapper.Snippets.SnippetsManager _snippetsManager = null; 
+    readonly SnippetsManager _snippetsManager;
     
     [ObservableProperty]
     private string? _workspace;
@@ -32,7 +34,7 @@ partial class PowerShellEditorWorkspaceViewModel : ObservableRecipient, IProject
     /// Snippets are loaded immediately; workspace, settings and reference files stay null until a
     /// project event arrives.
     /// </summary>
-    public PowerShellEditorWorkspaceViewModel(MasterWrapper.Snippets.SnippetsManager snippetsManager, MwAppSettings settings)
+    public PowerShellEditorWorkspaceViewModel(SnippetsManager snippetsManager, MwAppSettings settings)
     {
         _snippetsManager = snippetsManager;
         this.UsePSES = settings.EnablePSES;
@@ -122,7 +124,7 @@ partial class PowerShellEditorWorkspaceViewModel : ObservableRecipient, IProject
     /// Files are listed by expected location even if they do not exist; a project without a path
     /// and versions other than V3 and V4 yield an empty list.
     /// </summary>
-    private List<string> GetReferenceFiles(MasterWrapper.AppDeployToolkit.AppDeployToolkitProject project)
+    private List<string> GetReferenceFiles(AppDeployToolkitProject project)
     {
         var referenceFiles = new List<string>();
 
@@ -131,13 +133,13 @@ partial class PowerShellEditorWorkspaceViewModel : ObservableRecipient, IProject
             return referenceFiles;
         }
 
-        if (project.MajorVersion == MasterWrapper.AppDeployToolkit.AdtVersion.V3)
+        if (project.MajorVersion == AdtVersion.V3)
         {
             referenceFiles.Add(Path.Combine(this.Workspace, "AppDeployToolkit", "AppDeployToolkitExtensions.ps1"));
             referenceFiles.Add(Path.Combine(this.Workspace, "AppDeployToolkit", "AppDeployToolkitHelp.ps1"));
             referenceFiles.Add(Path.Combine(this.Workspace, "AppDeployToolkit", "AppDeployToolkitMain.ps1"));
         }
-        else if (project.MajorVersion == MasterWrapper.AppDeployToolkit.AdtVersion.V4)
+        else if (project.MajorVersion == AdtVersion.V4)
         {
             referenceFiles.Add(Path.Combine(this.Workspace, "PSAppDeployToolkit", "PSAppDeployToolkit.psm1"));
             referenceFiles.Add(Path.Combine(this.Workspace, "PSAppDeployToolkit.Extensions", "PSAppDeployToolkit.Extensions.psm1"));
