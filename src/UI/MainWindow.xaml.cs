@@ -162,7 +162,7 @@ public sealed partial class MainWindow : Window
                 RootFrame.Navigate(typeof(Startup.StartupPage));
 
                 // The runtime check is skipped when the arguments contain "clearcache".
-                if (!CommandLineArgHolder.Args.ToList().Contains("clearcache"))
+                if (!CommandLineArgHolder.Args.Contains("clearcache"))
                 {
                     await PowerShell.PowerShellEditor.TestForRuntime();
                 }

@@ -35,7 +35,7 @@ public class SyncBackgroundTaskScheduler
         _worker.Wait();
     }
 
-    async private Task Worker()
+    private async Task Worker()
     {
         foreach (var task in _tasks.GetConsumingEnumerable())
         {

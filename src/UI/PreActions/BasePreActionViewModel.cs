@@ -201,7 +201,7 @@ internal partial class BasePreActionViewModel : AbstractAppDeployToolkitViewMode
                 var processesToClose = IsV41Project ? AppProcessesToClose : ProcessesToClose;
                 foreach (var process in processes)
                 {
-                    var appended = $@"Name = '{process}'";
+                    var appended = $"Name = '{process}'";
                     if (processesToClose.IsEmpty() || processesToClose.Equals("@()"))
                     {
                         processesToClose = $"@{{ {appended}; Description = $null }}";

@@ -61,11 +61,11 @@ namespace MasterWrapper.UI.PreActions
                 return;
             }
 
-            if(expander.IsEnabled == true && ViewModel.IsEditable == false)
+            if (expander.IsEnabled && !ViewModel.IsEditable)
             {
                 expander.IsExpanded = false;
             }
-            else if (expander.IsEnabled == false && ViewModel.IsEditable == true)
+            else if (!expander.IsEnabled && ViewModel.IsEditable)
             {
                 expander.IsExpanded = true;
             }
